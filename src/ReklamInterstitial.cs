@@ -35,4 +35,8 @@ public class ReklamInterstitial : MonoBehaviour {
 		this.reklamObjesi.Show ();
 
 	}
+
+	private void OnDestroy () {
+		this.reklamObjesi.Destroy ();
+	}
 }

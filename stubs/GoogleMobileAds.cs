@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads SDK: after LoadAd, the ad is loaded from the third IsLoaded check on.
+// Stand-in for the Google Mobile Ads SDK: an ad loads on the third IsLoaded check.
 namespace GoogleMobileAds.Api {
 	public class AdRequest {
 		public class Builder {
@@ -28,6 +28,9 @@ namespace GoogleMobileAds.Api {
 			if (this.checks > 2) {
 				System.Console.WriteLine ("Interstitial ad shown: " + this.adUnitId);
 			}
+		}
+
+		public void Destroy () {
 		}
 	}
 }

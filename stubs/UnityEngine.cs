@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: StartCoroutine runs a coroutine to its end at once, a yield a frame.
+// Stand-in for the Unity engine.
 using System.Collections;
 
 namespace UnityEngine {
